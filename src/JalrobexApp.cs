@@ -1,9 +1,5 @@
 using System.Collections;
-using Paroxe.PdfRenderer;
-using ScreenOrientationAPI;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 
 /// <summary>
 /// Class that implements <c>BaseApplication</c> to define

@@ -1,0 +1,2 @@
+// Unity's part: start the application.
+new JalrobexApp().Start();

@@ -1,0 +1,6 @@
+public class DynamicCompassModule : MonoBehaviour
+{
+    public Rect Geometry;
+
+    public void SetGeometry(Rect geometry) => Geometry = geometry;
+}

@@ -1,0 +1,6 @@
+public enum SeasonEnum { SUMMER }
+
+public static class Season
+{
+    public static SeasonEnum selectedSeason;
+}
